@@ -125,7 +125,7 @@ namespace CALVIBEX.Forms
             // 
             CancelButton.Location = new System.Drawing.Point(453, 386);
             CancelButton.Name = "CancelButton";
-            CancelButton.Size = new System.Drawing.Size(112, 34);
+            CancelButton.Size = new System.Drawing.Size(112, 41);
             CancelButton.TabIndex = 11;
             CancelButton.Text = "Cancel";
             CancelButton.UseVisualStyleBackColor = true;
@@ -422,7 +422,7 @@ namespace CALVIBEX.Forms
             LoadButton.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             LoadButton.Location = new System.Drawing.Point(444, 27);
             LoadButton.Name = "LoadButton";
-            LoadButton.Size = new System.Drawing.Size(112, 34);
+            LoadButton.Size = new System.Drawing.Size(112, 41);
             LoadButton.TabIndex = 9;
             LoadButton.Text = "Load";
             LoadButton.UseVisualStyleBackColor = true;
@@ -430,9 +430,9 @@ namespace CALVIBEX.Forms
             // RemoveButton
             // 
             RemoveButton.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            RemoveButton.Location = new System.Drawing.Point(124, 398);
+            RemoveButton.Location = new System.Drawing.Point(124, 391);
             RemoveButton.Name = "RemoveButton";
-            RemoveButton.Size = new System.Drawing.Size(112, 34);
+            RemoveButton.Size = new System.Drawing.Size(112, 41);
             RemoveButton.TabIndex = 1;
             RemoveButton.Text = "Remove";
             RemoveButton.UseVisualStyleBackColor = true;

@@ -458,7 +458,7 @@ namespace CALVIBEX.Forms
             CancelButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             CancelButton.Location = new Point(654, 371);
             CancelButton.Name = "CancelButton";
-            CancelButton.Size = new Size(112, 34);
+            CancelButton.Size = new Size(112, 41);
             CancelButton.TabIndex = 1;
             CancelButton.Text = "Cancel";
             CancelButton.UseVisualStyleBackColor = true;
@@ -468,7 +468,7 @@ namespace CALVIBEX.Forms
             SaveButton.Anchor = AnchorStyles.Right | AnchorStyles.Top;
             SaveButton.Location = new Point(636, 27);
             SaveButton.Name = "SaveButton";
-            SaveButton.Size = new Size(112, 34);
+            SaveButton.Size = new Size(112, 41);
             SaveButton.TabIndex = 1;
             SaveButton.Text = "Save";
             SaveButton.UseVisualStyleBackColor = true;
