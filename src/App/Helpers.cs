@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace CALVIBEX.App
 {
     /// <summary>
@@ -52,13 +54,14 @@ namespace CALVIBEX.App
         public override string ToString()
         {
             // Field order must match the indexes read in FromString. A Name containing a comma
-            // would shift every later field when parsed back.
-            return $"{Name},{Dx},{Dy},{Dz},{Rx},{Ry},{Rz},{Scale},{A},{F}";
+            // would shift every later field when parsed back. Numbers are written with the
+            // invariant culture's decimal point, whatever the user's culture.
+            return FormattableString.Invariant($"{Name},{Dx},{Dy},{Dz},{Rx},{Ry},{Rz},{Scale},{A},{F}");
         }
 
         /// <summary>
-        /// Returns null when there are fewer than ten parts or any number fails to parse. Parsing
-        /// uses the current culture, so a decimal comma would split a value into two parts.
+        /// Returns null when there are fewer than ten parts or any number fails to parse. Numbers
+        /// are read with the invariant culture, as ToString writes them.
         /// </summary>
         public static TransformsSettings? FromString(string str)
         {
@@ -69,15 +72,15 @@ namespace CALVIBEX.App
                 return new TransformsSettings()
                 {
                     Name = parts[0],
-                    Dx = double.Parse(parts[1]),
-                    Dy = double.Parse(parts[2]),
-                    Dz = double.Parse(parts[3]),
-                    Rx = double.Parse(parts[4]),
-                    Ry = double.Parse(parts[5]),
-                    Rz = double.Parse(parts[6]),
-                    Scale = double.Parse(parts[7]),
-                    A = double.Parse(parts[8]),
-                    F = double.Parse(parts[9])
+                    Dx = double.Parse(parts[1], CultureInfo.InvariantCulture),
+                    Dy = double.Parse(parts[2], CultureInfo.InvariantCulture),
+                    Dz = double.Parse(parts[3], CultureInfo.InvariantCulture),
+                    Rx = double.Parse(parts[4], CultureInfo.InvariantCulture),
+                    Ry = double.Parse(parts[5], CultureInfo.InvariantCulture),
+                    Rz = double.Parse(parts[6], CultureInfo.InvariantCulture),
+                    Scale = double.Parse(parts[7], CultureInfo.InvariantCulture),
+                    A = double.Parse(parts[8], CultureInfo.InvariantCulture),
+                    F = double.Parse(parts[9], CultureInfo.InvariantCulture)
                 };
             }
             catch

@@ -52,9 +52,9 @@ namespace CALVIBEX.Forms
 
         private void OnLoadButton_Click(object? sender, EventArgs e)
         {
-            // Removing every set leaves TransformsSettings holding the last one shown, so an empty
-            // list reports Cancel instead of OK.
-            if (SettingsListBox.Items.Count <= 0)
+            // Removing the selected set leaves TransformsSettings holding it, so with no set
+            // selected, as when the list is empty, Load reports Cancel instead of OK.
+            if (SettingsListBox.SelectedIndex < 0)
                 DialogResult = DialogResult.Cancel;
             else
                 DialogResult = DialogResult.OK;

@@ -1,3 +1,4 @@
+using System.Globalization;
 using CALVIBEX.App;
 
 namespace CALVIBEX.Tests
@@ -19,6 +20,16 @@ namespace CALVIBEX.Tests
             var transform = new TransformsSettings { Name = "Local", Dx = -1.5, Dy = 2, Dz = 3, Rx = 0.1, Ry = 0.2, Rz = 0.3, Scale = 4.5, A = 6378160, F = 298.25 };
 
             Assert.Equal(transform, TransformsSettings.FromString(transform.ToString()));
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(transform, TransformsSettings.FromString(transform.ToString()));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
             Assert.Null(TransformsSettings.FromString("Local,1,2,3,4,5,6,7,8"));
             Assert.Null(TransformsSettings.FromString("Local,1,2,3,4,5,6,7,8,x"));
         }
