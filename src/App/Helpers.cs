@@ -46,8 +46,8 @@ namespace CALVIBEX.App
                 Ry = 0.0,
                 Rz = 0.0,
                 Scale = 0.0,
-                A = 6378137.0,
-                F = 298.257223563
+                A = constSettings.defWGS84_A,
+                F = constSettings.defWGS84_OneOnF
             };
         }
 
