@@ -133,8 +133,7 @@ namespace CALVIBEX.App
             }
 
             // Dynamically generate the format string for the given number of decimal places
-            string format = "0." + new string('0', dp);
-            return format;
+            return "0." + new string('0', dp);
         }
 
         /// <summary>

@@ -21,12 +21,11 @@ namespace CALVIBEX.Forms
             foreach (var transfromStr in AppSettings.SavedTransforms)
                 if (transfromStr != null)
                 {
-                    string str = transfromStr;
                     // Strings that fail to parse are left out of the list but stay in the saved
                     // settings.
-                    var transfrom = TransformsSettings.FromString(str);
+                    var transfrom = TransformsSettings.FromString(transfromStr);
                     if (transfrom != null)
-                        SettingsListBox.Items.Add(new TransformSettingsItem((TransformsSettings)transfrom, str));
+                        SettingsListBox.Items.Add(new TransformSettingsItem((TransformsSettings)transfrom, transfromStr));
                 }
             if (SettingsListBox.Items.Count > 0)
             {
