@@ -43,8 +43,8 @@ namespace CALVIBEX.Forms
 
         public SaveTransformsWindow(TransformsSettings settings)
         {
-            // The settings object is kept, not copied: the save handler writes Name onto this same
-            // instance the caller passed in.
+            // TransformsSettings is a struct, so this is a copy: the save handler writes Name onto
+            // it, not onto the caller's value.
             transform = settings;
 
             // Must run before the text boxes are filled, since it creates them.
@@ -80,8 +80,8 @@ namespace CALVIBEX.Forms
                 return;
             }
 
-            // Name is set on the caller's object before the overwrite prompt, so it keeps the new
-            // name even when the user answers No.
+            // Name is set on this dialog's copy before the overwrite prompt, so the copy keeps the
+            // new name even when the user answers No.
             transform.Name = SettingsNameTextBox.Text;
             // A non-null result means an entry with this name is already stored; that same string
             // is removed below.
